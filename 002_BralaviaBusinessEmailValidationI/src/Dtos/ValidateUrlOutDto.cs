@@ -1,0 +1,7 @@
+namespace Bralavia.Business.EmailValidation.Interfaces.Dtos
+{
+    public class ValidateUrlOutDto
+    {
+        public bool Success { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Bralavia.Business.EmailValidation.Interfaces
+{
+    public interface IImageRepository
+    {
+        string GetImageInBase64();
+    }
+}
