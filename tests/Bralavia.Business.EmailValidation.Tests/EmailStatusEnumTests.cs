@@ -12,11 +12,11 @@ namespace Bralavia.Business.EmailValidation.Tests
         {
             foreach (EmailStatusEnum status in Enum.GetValues<EmailStatusEnum>())
             {
-                Assert.Equal(status.ToString(), ((EmailStatusEnumDto)(int)status).ToString());
+                Assert.Equal(status.ToString(), ((EmailStatusEnumDto)status).ToString());
             }
             foreach (EmailStatusEnumDto status in Enum.GetValues<EmailStatusEnumDto>())
             {
-                Assert.Equal(status.ToString(), ((EmailStatusEnum)(int)status).ToString());
+                Assert.Equal(status.ToString(), ((EmailStatusEnum)status).ToString());
             }
         }
     }
